@@ -22,26 +22,26 @@ namespace QuasaBex
         public Boolean daliExpectedResponse;
 
         /// <summary>
-        /// Positional arguments map in order to the fields above, so p5..p7 must be passed as
+        /// Positional arguments map in order to the fields above, so the flags must be passed as
         /// addressing, value, response. Swapping two booleans still compiles.
         /// </summary>
-        public daliCmd_t(dali_cmd_number p1,
-                string p2,
-                Byte p3,
-                Byte p4,
-                Boolean p5,
-                Boolean p6,
-                Boolean p7)
+        public daliCmd_t(dali_cmd_number commandNumber,
+                string commandName,
+                Byte commandAddr,
+                Byte commandCode,
+                Boolean needsAddressing,
+                Boolean needsValue,
+                Boolean expectedResponse)
         {
             // A struct constructor must assign every field before returning, so none can be left
             // out here.
-            daliCommandNumber = p1;
-            daliCommandName = p2;
-            daliCommandAddr = p3;
-            daliCommandCode = p4;
-            daliNeedsAddressing = p5;
-            daliNeedsValue = p6;
-            daliExpectedResponse = p7;
+            daliCommandNumber = commandNumber;
+            daliCommandName = commandName;
+            daliCommandAddr = commandAddr;
+            daliCommandCode = commandCode;
+            daliNeedsAddressing = needsAddressing;
+            daliNeedsValue = needsValue;
+            daliExpectedResponse = expectedResponse;
         }
     }
 }
